@@ -104,10 +104,11 @@ namespace CSharpBot
 
         /// <summary>
         /// Each pair of neighbouring points marks its line in both directions, since the lookup is
-        /// by ordered endpoints. The current position becomes the last point, so v must not be
-        /// empty.
+        /// by ordered endpoints. The current position becomes the last point; an empty v, a move
+        /// with no points, leaves it where it is.
         /// </summary>
         private void Fill(List<Point> v) {
+            if (v.Count == 0) return;
             int i = 1;
             while(i < v.Count) {
                 moves[v[i].x, v[i].y, v[i-1].x, v[i-1].y] = true;

@@ -250,7 +250,8 @@ namespace CSharpBot
         }
 
         /// <summary>
-        /// Rows 0–5 and 9–14 of columns 0 and 20 are walled, leaving rows 6–8 open on both sides.
+        /// Rows 0–5 and 9–14 of columns 0 and 20 are walled, leaving rows 6–8 open on both sides:
+        /// a side line is a wall only when both its rows are walled, so 5–6 and 8–9 stay open.
         /// Rows 0 and 14 are walled along their whole length. FillEdge sets one direction, but the
         /// loops visit both endpoints of each wall line, so both directions get set.
         /// </summary>
@@ -261,9 +262,11 @@ namespace CSharpBot
             ourColumn = enemyFirst ? columns : 0;
 
             for (int i = 0; i <= lines; i++) {
-                if (i <= 5 || i >= 9) {
+                if (i <= 5 || i >= 10) {
                     FillEdge(i, 0, i - 1, 0);
                     FillEdge(i, columns, i - 1, columns);
+                }
+                if (i <= 4 || i >= 9) {
                     FillEdge(i, 0, i + 1, 0);
                     FillEdge(i, columns, i + 1, columns);
                 }

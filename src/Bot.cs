@@ -52,7 +52,7 @@ namespace CSharpBot
         private const int lines = 14;
         private const int goalFinish = 9;
 
-        private readonly int[,] d = new int[,] { { -1, -1 }, { -1, 0 }, { -1, 1 }, { 0, -1 }, { 0, 1 }, { 1, -1 }, { 1, 0 }, { 1, 1 } };
+        private readonly int[,] directions = new int[,] { { -1, -1 }, { -1, 0 }, { -1, 1 }, { 0, -1 }, { 0, 1 }, { 1, -1 }, { 1, 0 }, { 1, 1 } };
 
         /// <summary>
         /// Indexed [row, column, row, column]. True means the line between those two points is used
@@ -164,8 +164,8 @@ namespace CSharpBot
             parent[curx, cury] = new Point(lastx, lasty);
 
             for (int i = 0; i < 8; i++) {
-                int dx = d[i, 0];
-                int dy = d[i, 1];
+                int dx = directions[i, 0];
+                int dy = directions[i, 1];
                 int nx = curx + dx;
                 int ny = cury + dy;
 

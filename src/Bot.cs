@@ -181,23 +181,23 @@ namespace CSharpBot
                         parent[nx, ny] = new Point(curx, cury);
                         mark[nx, ny] = true;
 
-                        int distM1X = Math.Abs(ny - ourColumn);
+                        int distToMyGoal = Math.Abs(ny - ourColumn);
                         // Landing exactly on ourColumn ranks behind every other endpoint. The
                         // value columns + 1 is larger than any real distance, which is at most 20.
-                        if (distM1X == 0) {
-                            distM1X = columns + 1;
+                        if (distToMyGoal == 0) {
+                            distToMyGoal = columns + 1;
                         }
                         // (goalStart + goalFinish) / 2 is row 7, the middle of the open gap in the
                         // side walls. It is used only to break ties on column distance.
-                        int distM2X = Math.Abs(nx - (goalStart + goalFinish)/2);
+                        int distToCenter = Math.Abs(nx - (goalStart + goalFinish)/2);
  
-                        if ((distM1X < resDistToMyGoal) ||
-                           (distM1X == resDistToMyGoal && distM2X < resDistToCenter)) {
+                        if ((distToMyGoal < resDistToMyGoal) ||
+                           (distToMyGoal == resDistToMyGoal && distToCenter < resDistToCenter)) {
                             resx = nx;
                             resy = ny;
 
-                            resDistToMyGoal = distM1X;
-                            resDistToCenter = distM2X;
+                            resDistToMyGoal = distToMyGoal;
+                            resDistToCenter = distToCenter;
                         }
                         continue;
                     }

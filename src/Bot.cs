@@ -123,13 +123,13 @@ namespace CSharpBot
         /// Input is "n x1 y1 ... xn yn", with the first point being the current position.
         /// </summary>
         private void MakeEnemyMove(string str) {
-            var vstr = Utils.Split(str);
-            var len = vstr[0];
+            var numbers = Utils.Split(str);
+            var len = numbers[0];
 
             var v = new List<Point>();
             for (int i = 0; i < len; i++) {
-                int index_x = vstr[2 * i + 1];
-                int index_y = vstr[2 * i + 2];
+                int index_x = numbers[2 * i + 1];
+                int index_y = numbers[2 * i + 2];
                 v.Add(new Point(index_x, index_y));
             }
 

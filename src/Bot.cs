@@ -219,9 +219,7 @@ namespace CSharpBot
                 x = parent[tmp.x, tmp.y].x;
                 y = parent[tmp.x, tmp.y].y;
             }
-            Point[] array = res.ToArray();
-            Array.Reverse(array);
-            res = new List<Point>(array);
+            res.Reverse();
             return res;
         }
 
